@@ -196,7 +196,7 @@ namespace DialPlanCreator {
             this.textIgnore.Size = new System.Drawing.Size(39, 21);
             this.textIgnore.TabIndex = 14;
             this.textIgnore.Text = "xX";
-            this.textIgnore.Visible = false;
+            this.textIgnore.Visible = true;
             // 
             // label3
             // 
@@ -204,7 +204,7 @@ namespace DialPlanCreator {
             this.label3.Name = "label3";
             this.label3.Size = new System.Drawing.Size(166, 27);
             this.label3.Text = "Ignore all characters after one of those characters";
-            this.label3.Visible = false;
+            this.label3.Visible = true;
             // 
             // Form1
             // 

@@ -101,9 +101,10 @@ namespace DialPlanCreator {
                 {
                     // The file is written only after OK; Cancel leaves the existing dial plan
                     // untouched.
-                    StreamWriter writer = new StreamWriter("\\Windows\\ipdialplan.xml");
-                    writer.Write(text);
-                    writer.Close();
+                    using (StreamWriter writer = new StreamWriter("\\Windows\\ipdialplan.xml"))
+                    {
+                        writer.Write(text);
+                    }
                     MessageBox.Show("you need to do a soft reset before your new dialplan is active");
                     Close();
                 }
